@@ -1,6 +1,3 @@
-using static System.Net.Mime.MediaTypeNames;
-
-
 namespace TwitchClient
 {
     /// <summary>
