@@ -1,8 +1,5 @@
-using System.Runtime.ConstrainedExecution;
-using System.Runtime.Versioning;
 using System.Security;
 using System;
-using Microsoft.Win32.SafeHandles;
 
 /// <summary>
 /// Each value is a distinct bit, so filters combine with bitwise OR.
